@@ -14,6 +14,393 @@ namespace FaxModemAX
 	[ComSourceInterfaces("FaxModemAX.__cFaxModem\0\0")]
 	public class cFaxModemClass : _cFaxModem, cFaxModem, __cFaxModem_Event
 	{
+		[DispId(1745027100)]
+		public virtual extern int LineIndex
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			set;
+		}
+
+		[DispId(1745027099)]
+		public virtual extern string ComPort
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			set;
+		}
+
+		[DispId(1745027098)]
+		public virtual extern string TiffFileSend
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			set;
+		}
+
+		[DispId(1745027097)]
+		public virtual extern string TiffFileReceive
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			set;
+		}
+
+		[DispId(1745027096)]
+		public virtual extern string PhoneNumber
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			set;
+		}
+
+		[DispId(1745027095)]
+		public virtual extern enumFaxClass FaxClass
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			set;
+		}
+
+		[DispId(1745027094)]
+		public virtual extern int ComBaudRate
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			set;
+		}
+
+		[DispId(1745027093)]
+		public virtual extern byte ComByteSize
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			set;
+		}
+
+		[DispId(1745027092)]
+		public virtual extern enumParity ComParity
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			set;
+		}
+
+		[DispId(1745027091)]
+		public virtual extern enumStopBits ComStopBits
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			set;
+		}
+
+		[DispId(1745027090)]
+		public virtual extern bool FlowControlDSR
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			set;
+		}
+
+		[DispId(1745027089)]
+		public virtual extern bool FlowControlCTS
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			set;
+		}
+
+		[DispId(1745027088)]
+		public virtual extern bool FlowControlSOFT
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			set;
+		}
+
+		[DispId(1745027087)]
+		public virtual extern string ComInitString
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			set;
+		}
+
+		[DispId(1745027086)]
+		public virtual extern enumSpeakerVol SpeakerVol
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			set;
+		}
+
+		[DispId(1745027085)]
+		public virtual extern enumSpeakerMode SpeakerMode
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			set;
+		}
+
+		[DispId(1745027084)]
+		public virtual extern enumEncoding FaxSendEncoding
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			set;
+		}
+
+		[DispId(1745027083)]
+		public virtual extern bool FaxSendECM
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			set;
+		}
+
+		[DispId(1745027082)]
+		public virtual extern bool FaxSendFine
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			set;
+		}
+
+		[DispId(1745027081)]
+		public virtual extern bool FaxSendUnlimited
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			set;
+		}
+
+		[DispId(1745027080)]
+		public virtual extern bool FaxPulseDialing
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			set;
+		}
+
+		[DispId(1745027079)]
+		public virtual extern string FaxCSID
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			set;
+		}
+
+		[DispId(1745027078)]
+		public virtual extern enumBaud FaxSendBaud
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			set;
+		}
+
+		[DispId(1745027077)]
+		public virtual extern enumBaud FaxReceiveBaud
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			set;
+		}
+
+		[DispId(1745027076)]
+		public virtual extern bool ComVoiceAnswer
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			set;
+		}
+
+		[DispId(1745027075)]
+		public virtual extern short ComVoiceAnswerTimeOut
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			set;
+		}
+
+		[DispId(1745027074)]
+		public virtual extern short RingsBeforeAnswering
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			set;
+		}
+
+		[DispId(1745027073)]
+		public virtual extern short SendCopies
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			set;
+		}
+
+		[DispId(1745027072)]
+		public virtual extern enumEncoding FaxReceiveEncoding
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			set;
+		}
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void add_FaxCallerID(__cFaxModem_FaxCallerIDEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void remove_FaxCallerID(__cFaxModem_FaxCallerIDEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void add_FaxDetectionFinished(__cFaxModem_FaxDetectionFinishedEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void remove_FaxDetectionFinished(__cFaxModem_FaxDetectionFinishedEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void add_FaxDisconnected(__cFaxModem_FaxDisconnectedEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void remove_FaxDisconnected(__cFaxModem_FaxDisconnectedEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void add_FaxError(__cFaxModem_FaxErrorEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void remove_FaxError(__cFaxModem_FaxErrorEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void add_FaxFailed(__cFaxModem_FaxFailedEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void remove_FaxFailed(__cFaxModem_FaxFailedEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void add_FaxGotRemoteID(__cFaxModem_FaxGotRemoteIDEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void remove_FaxGotRemoteID(__cFaxModem_FaxGotRemoteIDEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void add_FaxIdle(__cFaxModem_FaxIdleEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void remove_FaxIdle(__cFaxModem_FaxIdleEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void add_FaxInfo(__cFaxModem_FaxInfoEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void remove_FaxInfo(__cFaxModem_FaxInfoEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void add_FaxPageData(__cFaxModem_FaxPageDataEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void remove_FaxPageData(__cFaxModem_FaxPageDataEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void add_FaxReceiveDCS(__cFaxModem_FaxReceiveDCSEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void remove_FaxReceiveDCS(__cFaxModem_FaxReceiveDCSEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void add_FaxReceiveDIS(__cFaxModem_FaxReceiveDISEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void remove_FaxReceiveDIS(__cFaxModem_FaxReceiveDISEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void add_FaxRing(__cFaxModem_FaxRingEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void remove_FaxRing(__cFaxModem_FaxRingEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void add_FaxSentDCS(__cFaxModem_FaxSentDCSEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void remove_FaxSentDCS(__cFaxModem_FaxSentDCSEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void add_FaxSentDIS(__cFaxModem_FaxSentDISEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void remove_FaxSentDIS(__cFaxModem_FaxSentDISEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void add_FaxStartPage(__cFaxModem_FaxStartPageEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void remove_FaxStartPage(__cFaxModem_FaxStartPageEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void add_FaxStartReceive(__cFaxModem_FaxStartReceiveEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void remove_FaxStartReceive(__cFaxModem_FaxStartReceiveEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void add_FaxStartSend(__cFaxModem_FaxStartSendEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void remove_FaxStartSend(__cFaxModem_FaxStartSendEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void add_FaxStartTraining(__cFaxModem_FaxStartTrainingEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void remove_FaxStartTraining(__cFaxModem_FaxStartTrainingEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void add_FaxSuccess(__cFaxModem_FaxSuccessEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void remove_FaxSuccess(__cFaxModem_FaxSuccessEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void add_FaxProcMessage(__cFaxModem_FaxProcMessageEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void remove_FaxProcMessage(__cFaxModem_FaxProcMessageEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void add_Error(__cFaxModem_ErrorEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void remove_Error(__cFaxModem_ErrorEventHandler handler);
+
 		[DispId(1610809381)]
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		[return: MarshalAs(UnmanagedType.BStr)]
