@@ -218,8 +218,7 @@ namespace FaxModemStandIn
 		/// </summary>
 		private int Fail(int code, string message)
 		{
-			foreach (__cFaxModem sink in sinks.Values.ToArray())
-				sink.Error(ref code, ref message);
+			Raise(s => s.Error(ref code, ref message));
 			Raise(s => s.FaxError(message));
 			Raise(s => s.FaxFailed());
 			return code;

@@ -21,7 +21,7 @@ namespace FaxModemAX.Tests
 		/// What AxHost does once the control exists, which Mono's AxHost can't: AttachInterfaces sets
 		/// ocx, CreateSink advises the multicaster at the control's connection point.
 		/// </summary>
-		internal static AxcFaxModem Attach(FaxModem modem)
+		private static AxcFaxModem Attach(FaxModem modem)
 		{
 			AxcFaxModem control = new AxcFaxModem();
 			typeof(AxcFaxModem).GetField("ocx", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(control, modem);
