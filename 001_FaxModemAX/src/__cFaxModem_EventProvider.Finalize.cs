@@ -4,11 +4,16 @@ namespace FaxModemAX
 {
 	internal sealed partial class __cFaxModem_EventProvider
 	{
+		~__cFaxModem_EventProvider()
+		{
+			Release();
+		}
+
 		/// <summary>
-		/// Called by Dispose: unadvises every sink helper still connected and releases the
-		/// connection point, as the last remove_ does. Like a finalizer it never throws.
+		/// Called by Dispose and the finalizer: unadvises every sink helper still connected and
+		/// releases the connection point, as the last remove_ does. Like a finalizer it never throws.
 		/// </summary>
-		public void Finalize()
+		private void Release()
 		{
 			lock (this)
 			{

@@ -55,6 +55,7 @@ static class Program
 			&& Step("sender SendFax", sender.SendFax()) && Step("receiver ReceiveFax", receiver.ReceiveFax());
 		Step("sender DeInit", sender.DeInit());
 		Step("receiver DeInit", receiver.DeInit());
+		((IDisposable)events).Dispose();
 		return ok ? 0 : 1;
 	}
 

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Runtime.InteropServices.ComTypes;
 using AxFaxModemAX;
@@ -71,6 +72,7 @@ namespace FaxModemAX.Tests
 			point.Raise(s => s.FaxRing());
 			Assert.Equal(new object[] { 14400, 1728, "A4", "fine", "MR", "on", 20 }, dis);
 			Assert.Equal(1, rings);
+			GC.KeepAlive(events);
 		}
 
 		[Fact]
@@ -88,18 +90,21 @@ namespace FaxModemAX.Tests
 			point.Raise(s => s.FaxInfo("b"));
 			Assert.Equal(new[] { "first a", "second a", "first b" }, seen);
 			Assert.Equal(new[] { 1, 3 }, point.Sinks.Keys.OrderBy(k => k));
+			GC.KeepAlive(events);
 		}
 
 		[Fact]
 		public void ErrorHandlerValuesReachTheControlByReference()
 		{
 			Point point = new Point();
-			Provider(point).add_Error((ref int code, ref string message) => { code += 40; message = "rewritten " + message; });
+			__cFaxModem_Event events = Provider(point);
+			events.add_Error((ref int code, ref string message) => { code += 40; message = "rewritten " + message; });
 			int number = 2;
 			string text = "no file";
 			point.Raise(s => s.Error(ref number, ref text));
 			Assert.Equal(42, number);
 			Assert.Equal("rewritten no file", text);
+			GC.KeepAlive(events);
 		}
 
 		[Fact]
@@ -114,6 +119,19 @@ namespace FaxModemAX.Tests
 			Assert.Empty(point.Sinks);
 			point.Raise(s => s.FaxSuccess());
 			Assert.Equal(0, calls);
+
+			// A provider dropped without Dispose unadvises its sink when it is finalized.
+			Point dropped = new Point();
+			AdviseAndDrop(dropped);
+			GC.Collect();
+			GC.WaitForPendingFinalizers();
+			Assert.Empty(dropped.Sinks);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private static void AdviseAndDrop(Point point)
+		{
+			Provider(point).add_FaxRing(() => { });
 		}
 
 		[Fact]
