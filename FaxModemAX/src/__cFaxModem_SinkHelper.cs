@@ -40,92 +40,92 @@ namespace FaxModemAX
 		/// same connection can later be released.
 		/// </summary>
 		public System.Int32 m_dwCookie;
-		public void FaxCallerID(string a)
+		public void FaxCallerID(string callerID)
 		{
 			// Every forwarder tests its field for null before invoking, so an event with no
 			// handler is a no-op and never throws.
 			if ((m_FaxCallerIDDelegate != null))
-				m_FaxCallerIDDelegate((System.String)a);
+				m_FaxCallerIDDelegate(callerID);
 		}
 		/// <summary>
 		/// All eight string arguments go to the handler unchanged and in the same order.
 		/// </summary>
-		public void FaxDetectionFinished(string a, string b, string c, string d, string e, string f, string g, string h)
+		public void FaxDetectionFinished(string classes, string manufacturer, string model, string productCode, string iDCode, string class2Capability, string class20Capability, string voiceCapability)
 		{
 			if ((m_FaxDetectionFinishedDelegate != null))
-				m_FaxDetectionFinishedDelegate((System.String)a, (System.String)b, (System.String)c, (System.String)d, (System.String)e, (System.String)f, (System.String)g, (System.String)h);
+				m_FaxDetectionFinishedDelegate(classes, manufacturer, model, productCode, iDCode, class2Capability, class20Capability, voiceCapability);
 		}
 		public void FaxDisconnected()
 		{
 			if ((m_FaxDisconnectedDelegate != null))
 				m_FaxDisconnectedDelegate();
 		}
-		public void FaxError(string a)
+		public void FaxError(string errorMessage)
 		{
 			if ((m_FaxErrorDelegate != null))
-				m_FaxErrorDelegate((System.String)a);
+				m_FaxErrorDelegate(errorMessage);
 		}
 		public void FaxFailed()
 		{
 			if ((m_FaxFailedDelegate != null))
 				m_FaxFailedDelegate();
 		}
-		public void FaxGotRemoteID(string a)
+		public void FaxGotRemoteID(string receivedID)
 		{
 			if ((m_FaxGotRemoteIDDelegate != null))
-				m_FaxGotRemoteIDDelegate((System.String)a);
+				m_FaxGotRemoteIDDelegate(receivedID);
 		}
 		public void FaxIdle()
 		{
 			if ((m_FaxIdleDelegate != null))
 				m_FaxIdleDelegate();
 		}
-		public void FaxInfo(string a)
+		public void FaxInfo(string message)
 		{
 			if ((m_FaxInfoDelegate != null))
-				m_FaxInfoDelegate((System.String)a);
+				m_FaxInfoDelegate(message);
 		}
 		/// <summary>
 		/// The int is forwarded as is, so zero or negative values reach the handler unfiltered.
 		/// </summary>
-		public void FaxPageData(System.Int32 a)
+		public void FaxPageData(System.Int32 percent)
 		{
 			if ((m_FaxPageDataDelegate != null))
-				m_FaxPageDataDelegate((System.Int32)a);
+				m_FaxPageDataDelegate(percent);
 		}
 		/// <summary>
 		/// The DCS and DIS forwarders share one shape of two ints, four strings and a trailing int,
 		/// each passed through unchanged.
 		/// </summary>
-		public void FaxReceiveDCS(System.Int32 a, System.Int32 b, string c, string d, string e, string f, System.Int32 g)
+		public void FaxReceiveDCS(System.Int32 bitRate, System.Int32 pageWidth, string pageLength, string vertRes, string dataFormat, string eCM, System.Int32 scanTime)
 		{
 			if ((m_FaxReceiveDCSDelegate != null))
-				m_FaxReceiveDCSDelegate((System.Int32)a, (System.Int32)b, (System.String)c, (System.String)d, (System.String)e, (System.String)f, (System.Int32)g);
+				m_FaxReceiveDCSDelegate(bitRate, pageWidth, pageLength, vertRes, dataFormat, eCM, scanTime);
 		}
-		public void FaxReceiveDIS(System.Int32 a, System.Int32 b, string c, string d, string e, string f, System.Int32 g)
+		public void FaxReceiveDIS(System.Int32 bitRate, System.Int32 pageWidth, string pageLength, string vertRes, string dataFormat, string eCM, System.Int32 scanTime)
 		{
 			if ((m_FaxReceiveDISDelegate != null))
-				m_FaxReceiveDISDelegate((System.Int32)a, (System.Int32)b, (System.String)c, (System.String)d, (System.String)e, (System.String)f, (System.Int32)g);
+				m_FaxReceiveDISDelegate(bitRate, pageWidth, pageLength, vertRes, dataFormat, eCM, scanTime);
 		}
 		public void FaxRing()
 		{
 			if ((m_FaxRingDelegate != null))
 				m_FaxRingDelegate();
 		}
-		public void FaxSentDCS(System.Int32 a, System.Int32 b, string c, string d, string e, string f, System.Int32 g)
+		public void FaxSentDCS(System.Int32 bitRate, System.Int32 pageWidth, string pageLength, string vertRes, string dataFormat, string eCM, System.Int32 scanTime)
 		{
 			if ((m_FaxSentDCSDelegate != null))
-				m_FaxSentDCSDelegate((System.Int32)a, (System.Int32)b, (System.String)c, (System.String)d, (System.String)e, (System.String)f, (System.Int32)g);
+				m_FaxSentDCSDelegate(bitRate, pageWidth, pageLength, vertRes, dataFormat, eCM, scanTime);
 		}
-		public void FaxSentDIS(System.Int32 a, System.Int32 b, string c, string d, string e, string f, System.Int32 g)
+		public void FaxSentDIS(System.Int32 bitRate, System.Int32 pageWidth, string pageLength, string vertRes, string dataFormat, string eCM, System.Int32 scanTime)
 		{
 			if ((m_FaxSentDISDelegate != null))
-				m_FaxSentDISDelegate((System.Int32)a, (System.Int32)b, (System.String)c, (System.String)d, (System.String)e, (System.String)f, (System.Int32)g);
+				m_FaxSentDISDelegate(bitRate, pageWidth, pageLength, vertRes, dataFormat, eCM, scanTime);
 		}
-		public void FaxStartPage(System.Int32 a, System.Int32 b)
+		public void FaxStartPage(System.Int32 page, System.Int32 baud)
 		{
 			if ((m_FaxStartPageDelegate != null))
-				m_FaxStartPageDelegate((System.Int32)a, (System.Int32)b);
+				m_FaxStartPageDelegate(page, baud);
 		}
 		public void FaxStartReceive()
 		{
@@ -147,19 +147,19 @@ namespace FaxModemAX
 			if ((m_FaxSuccessDelegate != null))
 				m_FaxSuccessDelegate();
 		}
-		public void FaxProcMessage(string a)
+		public void FaxProcMessage(string sMsg)
 		{
 			if ((m_FaxProcMessageDelegate != null))
-				m_FaxProcMessageDelegate((System.String)a);
+				m_FaxProcMessageDelegate(sMsg);
 		}
 		/// <summary>
-		/// Both arguments are passed by reference, so values a handler writes into a or b reach the
-		/// caller after the call returns.
+		/// Both arguments are passed by reference, so values a handler writes into lErrNumber or
+		/// sErrMessage reach the caller after the call returns.
 		/// </summary>
-		public void Error(ref System.Int32 a, ref string b)
+		public void Error(ref System.Int32 lErrNumber, ref string sErrMessage)
 		{
 			if ((m_ErrorDelegate != null))
-				m_ErrorDelegate(ref a, ref b);
+				m_ErrorDelegate(ref lErrNumber, ref sErrMessage);
 		}
 		/// <summary>
 		/// Internal, so only code in this assembly can create a sink; the remaining fields are
