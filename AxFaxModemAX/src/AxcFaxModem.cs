@@ -862,8 +862,7 @@ namespace AxFaxModemAX {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CancelFax", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.CancelFax();
-            return returnValue;
+            return this.ocx.CancelFax();
         }
 
         /// <summary>
@@ -874,8 +873,7 @@ namespace AxFaxModemAX {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SendFax", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.SendFax();
-            return returnValue;
+            return this.ocx.SendFax();
         }
 
         /// <summary>
@@ -885,32 +883,28 @@ namespace AxFaxModemAX {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ReceiveFax", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.ReceiveFax();
-            return returnValue;
+            return this.ocx.ReceiveFax();
         }
 
         public virtual int ComDetection() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ComDetection", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.ComDetection();
-            return returnValue;
+            return this.ocx.ComDetection();
         }
 
         public virtual  string GetCountryCode() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCountryCode", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.GetCountryCode();
-            return returnValue;
+            return this.ocx.GetCountryCode();
         }
 
         public virtual  string GetCityCode() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCityCode", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.GetCityCode();
-            return returnValue;
+            return this.ocx.GetCityCode();
         }
 
         /// <summary>
@@ -929,8 +923,7 @@ namespace AxFaxModemAX {
             // passing a one-element argument array that holds a string, and unboxes the result as
             // int. Any exception from the control arrives wrapped in TargetInvocationException,
             // unlike the direct call in the Init(string) overload.
-            object returnObj = typeof(FaxModemAX._cFaxModem).GetMethod("Init").Invoke(this.ocx, paramsArray);
-            return ((int)(returnObj));
+            return ((int)(typeof(FaxModemAX._cFaxModem).GetMethod("Init").Invoke(this.ocx, paramsArray)));
         }
 
         /// <summary>
@@ -940,8 +933,7 @@ namespace AxFaxModemAX {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Init", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.Init(sKey);
-            return returnValue;
+            return this.ocx.Init(sKey);
         }
 
         /// <summary>
@@ -952,8 +944,7 @@ namespace AxFaxModemAX {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DeInit", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.DeInit();
-            return returnValue;
+            return this.ocx.DeInit();
         }
 
         /// <summary>
@@ -963,8 +954,7 @@ namespace AxFaxModemAX {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("NumOfLines", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.NumOfLines();
-            return returnValue;
+            return this.ocx.NumOfLines();
         }
 
         public virtual string LineTranslateDialog()
@@ -975,8 +965,7 @@ namespace AxFaxModemAX {
             }
             // Opens a dialog owned by the control, so it blocks the calling thread until the
             // dialog closes.
-            string returnValue = this.ocx.LineTranslateDialog();
-            return returnValue;
+            return this.ocx.LineTranslateDialog();
         }
 
         /// <summary>
@@ -988,8 +977,7 @@ namespace AxFaxModemAX {
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("LineConfigDialog", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.LineConfigDialog(lineIndex);
-            return returnValue;
+            return this.ocx.LineConfigDialog(lineIndex);
         }
 
         /// <summary>
@@ -1002,8 +990,7 @@ namespace AxFaxModemAX {
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("LineGetDevDetailsTypes", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.LineGetDevDetailsTypes(ref mediaUnknown, ref mediaInteractivevoice, ref mediaAutomatedvoice, ref mediaDatamodem, ref mediaG3fax, ref tapiCapability);
-            return returnValue;
+            return this.ocx.LineGetDevDetailsTypes(ref mediaUnknown, ref mediaInteractivevoice, ref mediaAutomatedvoice, ref mediaDatamodem, ref mediaG3fax, ref tapiCapability);
         }
 
         /// <summary>
@@ -1016,8 +1003,7 @@ namespace AxFaxModemAX {
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("LineGetDevDetailsProps", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.LineGetDevDetailsProps(ref deviceName, ref maxRate, ref voice, ref monitorDigits, ref generateDigits);
-            return returnValue;
+            return this.ocx.LineGetDevDetailsProps(ref deviceName, ref maxRate, ref voice, ref monitorDigits, ref generateDigits);
         }
 
         /// <summary>
@@ -1029,8 +1015,7 @@ namespace AxFaxModemAX {
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("LineGetDevDetails", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.LineGetDevDetails(ref deviceType);
-            return returnValue;
+            return this.ocx.LineGetDevDetails(ref deviceType);
         }
 
         /// <summary>
@@ -1043,8 +1028,7 @@ namespace AxFaxModemAX {
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetPortNumber", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short returnValue = this.ocx.GetPortNumber(ref lDeviceIndex);
-            return returnValue;
+            return this.ocx.GetPortNumber(ref lDeviceIndex);
         }
         
         /// <summary>
